@@ -16,37 +16,14 @@ namespace Infragistics.Controls.Maps.XamMapDesign
         public RequestData(Assembly assembly, string action)
         {
             AssemblyName name = assembly.GetName();
-            Product = name.Name;
-            Version = name.Version.ToString();
-            Action = action;
+            Body = "product=" + Uri.EscapeDataString(name.Name)
+                + "&version=" + Uri.EscapeDataString(name.Version.ToString())
+                + "&action=" + Uri.EscapeDataString(action);
         }
-
-        /// <summary>
-        /// Gets the assembly's simple name.
-        /// </summary>
-        public string Product { get; }
-
-        /// <summary>
-        /// Gets the assembly's version.
-        /// </summary>
-        public string Version { get; }
-
-        /// <summary>
-        /// Gets the action.
-        /// </summary>
-        public string Action { get; }
 
         /// <summary>
         /// Gets the request's body: the form fields product, version and action, URL-encoded.
         /// </summary>
-        public string Body
-        {
-            get
-            {
-                return "product=" + Uri.EscapeDataString(Product)
-                    + "&version=" + Uri.EscapeDataString(Version)
-                    + "&action=" + Uri.EscapeDataString(Action);
-            }
-        }
+        public string Body { get; }
     }
 }
