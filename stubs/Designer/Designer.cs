@@ -192,7 +192,7 @@ namespace Microsoft.Windows.Design.Metadata
         public IEnumerable<Attribute> GetCustomAttributes(Type type)
         {
             List<Attribute> attributes;
-            return _typeAttributes.TryGetValue(type, out attributes) ? attributes : new Attribute[0];
+            return _typeAttributes.TryGetValue(type, out attributes) ? attributes : new List<Attribute>();
         }
 
         /// <summary>
@@ -201,7 +201,7 @@ namespace Microsoft.Windows.Design.Metadata
         public IEnumerable<Attribute> GetCustomAttributes(Type ownerType, string memberName)
         {
             List<Attribute> attributes;
-            return _memberAttributes.TryGetValue(Tuple.Create(ownerType, memberName), out attributes) ? attributes : new Attribute[0];
+            return _memberAttributes.TryGetValue(Tuple.Create(ownerType, memberName), out attributes) ? attributes : new List<Attribute>();
         }
     }
 }
