@@ -15,7 +15,7 @@ namespace Infragistics.Controls.Maps.XamMapDesign
         /// <summary>
         /// POSTs the request's body as a form to the URL in DESIGN_TELEMETRY_URL, read at each call;
         /// unset or empty, nothing is sent. A failing or missing server never breaks the designer:
-        /// its WebException is swallowed.
+        /// its WebException is swallowed, and an error response is closed like any other.
         /// </summary>
         /// <param name="data">The request to send.</param>
         public static void SendWebRequest(RequestData data)
@@ -39,8 +39,9 @@ namespace Infragistics.Controls.Maps.XamMapDesign
                 }
                 request.GetResponse().Close();
             }
-            catch (WebException)
+            catch (WebException exception)
             {
+                exception.Response?.Close();
             }
         }
 
