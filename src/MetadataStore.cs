@@ -27,9 +27,9 @@ namespace Infragistics.Controls.Maps.XamMapDesign
         /// check that a value is defined, so a wrong number still yields an enum value instead of
         /// an error.
         /// </summary>
-        private static byte _toolBoxBrowsableBehaviur_AddedByDefault = 0;
+        private static byte _toolBoxBrowsableBehavior_AddedByDefault = 0;
         private static byte _toolBoxBrowsableBehavior_CanBeAdded = 1;
-        private static byte _toolBoxBrowsableBehaviur_Disabled = 2;
+        private static byte _toolBoxBrowsableBehavior_Disabled = 2;
         /// <summary>
         /// Looks up the ToolboxBrowsableBehavior enum by its simple name among the types exported
         /// by the assembly that defines ToolboxBrowsableAttribute. The value is null when that
@@ -1869,28 +1869,28 @@ namespace Infragistics.Controls.Maps.XamMapDesign
             // be added manually".
             if (supportsToolboxBrowsableBehavior && isVS)
             {
-                object toolboxBrowsableBehaviur = null;
+                object toolboxBrowsableBehavior = null;
                 // This test must come before the plain hideFromToolbox test. Otherwise CanBeAdded
                 // would never be chosen.
                 if (hideFromToolbox && couldBeAddedToToolboxManually)
                 {
-                    toolboxBrowsableBehaviur = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehavior_CanBeAdded);
+                    toolboxBrowsableBehavior = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehavior_CanBeAdded);
                 }
                 else if (hideFromToolbox)
                 {
-                    toolboxBrowsableBehaviur = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehaviur_Disabled);
+                    toolboxBrowsableBehavior = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehavior_Disabled);
                 }
                 else
                 {
-                    toolboxBrowsableBehaviur = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehaviur_AddedByDefault);
+                    toolboxBrowsableBehavior = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehavior_AddedByDefault);
                 }
 
-                if (toolboxBrowsableBehaviur != null)
+                if (toolboxBrowsableBehavior != null)
                 {
                     // The constructor is invoked through Activator because its parameter type is
                     // only known by reflection. The argument must be a boxed value of
                     // ToolboxBrowsableBehaviorType for the constructor to match.
-                    attribute = (Attribute)Activator.CreateInstance(typeof(ToolboxBrowsableAttribute), new object[] { toolboxBrowsableBehaviur });
+                    attribute = (Attribute)Activator.CreateInstance(typeof(ToolboxBrowsableAttribute), new object[] { toolboxBrowsableBehavior });
                 }
             }
             else if (isVS)
