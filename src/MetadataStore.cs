@@ -400,8 +400,8 @@ namespace Infragistics.Controls.Maps.XamMapDesign
 
                 //Infragistics.Controls.Maps.MapSelectionChangedEventArgs
                 currentType = builderAssembly.GetType("Infragistics.Controls.Maps.MapSelectionChangedEventArgs");
-                // EventArgs and delegate types are registered only to keep them out of the
-                // toolbox. They get no property entries.
+                // EventArgs and delegate types are kept out of the toolbox. This one and the
+                // delegates get no property entries; most other EventArgs types do.
                 attribute = ConstructToolboxBrowsableAttribute(isVS, supportsToolboxBrowsableBehavior, true, false, !string.IsNullOrEmpty(""));
                 builder.AddCustomAttributes(currentType, new Attribute[] { attribute });
 
