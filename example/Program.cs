@@ -79,39 +79,38 @@ namespace DesignHost
         /// </summary>
         private static string Describe(Attribute attribute)
         {
-            ToolboxBrowsableAttribute toolbox = attribute as ToolboxBrowsableAttribute;
-            if (toolbox != null)
+            if (attribute is ToolboxBrowsableAttribute toolbox)
             {
                 return "toolbox browsable: " + (toolbox.Browsable ? "yes" : "no")
                     + (toolbox.Behavior.HasValue ? " (" + toolbox.Behavior.Value + ")" : "");
             }
-            if (attribute is ToolboxCategoryAttribute)
+            if (attribute is ToolboxCategoryAttribute toolboxCategory)
             {
-                return "toolbox category: " + ((ToolboxCategoryAttribute)attribute).CategoryPath;
+                return "toolbox category: " + toolboxCategory.CategoryPath;
             }
-            if (attribute is FeatureAttribute)
+            if (attribute is FeatureAttribute feature)
             {
-                return "feature: " + ((FeatureAttribute)attribute).FeatureProviderType.Name;
+                return "feature: " + feature.FeatureProviderType.Name;
             }
-            if (attribute is DisplayNameAttribute)
+            if (attribute is DisplayNameAttribute displayName)
             {
-                return "display name: " + ((DisplayNameAttribute)attribute).DisplayName;
+                return "display name: " + displayName.DisplayName;
             }
-            if (attribute is DescriptionAttribute)
+            if (attribute is DescriptionAttribute description)
             {
-                return "description: " + ((DescriptionAttribute)attribute).Description;
+                return "description: " + description.Description;
             }
-            if (attribute is CategoryAttribute)
+            if (attribute is CategoryAttribute category)
             {
-                return "category: " + ((CategoryAttribute)attribute).Category;
+                return "category: " + category.Category;
             }
-            if (attribute is TypeConverterAttribute)
+            if (attribute is TypeConverterAttribute converter)
             {
-                return "converter: " + ((TypeConverterAttribute)attribute).ConverterTypeName;
+                return "converter: " + converter.ConverterTypeName;
             }
-            if (attribute is BrowsableAttribute)
+            if (attribute is BrowsableAttribute browsable)
             {
-                return "browsable: " + (((BrowsableAttribute)attribute).Browsable ? "yes" : "no");
+                return "browsable: " + (browsable.Browsable ? "yes" : "no");
             }
             return attribute.GetType().Name;
         }
